@@ -6,7 +6,6 @@ using System.Web;
 
 using System.Media;
 
-using pWindowsWizard;
 
 
 
