@@ -3,7 +3,7 @@ using System.Windows.Forms;
 namespace mosaic_lib
 {
     /// <summary>
-    /// A picture box that shows its whole image fitted inside it.
+    /// Stand-in for mosaic_lib's drawing board: a picture box that shows its whole image fitted inside it.
     /// </summary>
     public class DrawingBoard : PictureBox
     {
