@@ -13,7 +13,7 @@ namespace belmedex{
                 #region start GetResizedImage_EasyMethod()
                 int imgfinal_width = 0;
                 int imgfinal_height = 0;
-                Image returnimage = new Bitmap(1, 1);
+                Image returnimage = null;
                 int cutx, cuty;
                 int fittedsize_x = intBoxedFittedSize_x;
                 int fittedsize_y = intBoxedFittedSize_y;
@@ -94,7 +94,6 @@ namespace belmedex{
 
         public void UpdateCurrentWorkedImage(ENUM_SPEED_MODES quality)
         {
-            im = new Bitmap(1, 1);
             if (quality == ENUM_SPEED_MODES.FAST)
             {
                 im = imgWorkedImage;
@@ -102,6 +101,10 @@ namespace belmedex{
             else if (quality == ENUM_SPEED_MODES.BESTQUALITYANDSLOW && lowThreadIsBisy == false)
             {
                 im = imgWorkedImage;
+            }
+            else
+            {
+                im = new Bitmap(1, 1);
             }
             drawingBoard1.Image = im;
             drawingBoard1.fittoscreen();
