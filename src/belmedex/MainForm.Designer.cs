@@ -15,14 +15,10 @@ namespace belmedex{
                 int imgfinal_height = 0;
                 Image returnimage = null;
                 int cutx, cuty;
-                int fittedsize_x = intBoxedFittedSize_x;
-                int fittedsize_y = intBoxedFittedSize_y;
                 int img_width = inimage.Width;
                 int img_height = inimage.Height;
-                int boundingsize_x = fittedsize_x;
-                int boundingsize_y = fittedsize_y;
-                double ratiox = (double)boundingsize_x / (double)img_width;
-                double ratioy = (double)boundingsize_y / (double)img_height;
+                double ratiox = (double)intBoxedFittedSize_x / img_width;
+                double ratioy = (double)intBoxedFittedSize_y / img_height;
                 double ratioresult = (ratiox <= ratioy) ? ratiox : ratioy;
                 img_width = (int)(img_width * ratioresult);
                 img_height = (int)(img_height * ratioresult);
@@ -33,7 +29,7 @@ namespace belmedex{
                 if (imgfinal_width  < 1) imgfinal_width  = 1;
                 if (imgfinal_height < 1) imgfinal_height = 1;
                 returnimage = new Bitmap(imgfinal_width, imgfinal_height);
-                Graphics g = Graphics.FromImage((Image)returnimage);
+                Graphics g = Graphics.FromImage(returnimage);
                 switch (modes)
                 {
                     #region select modes
