@@ -5,9 +5,7 @@ namespace Reestr
 {
 	public class UserMessages
 	{
-		public static
-			void
-			Message(string mes, string cap)
+		public static void Message(string mes, string cap)
 		{
 			// DefaultDesktopOnly shows the box on the active desktop with no owner window, unlike
 			// the other helpers.
